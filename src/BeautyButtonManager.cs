@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// The button of one beauty item in a part list.
+/// </summary>
+public class BeautyButtonManager : MonoBehaviour {
+}
