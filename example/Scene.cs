@@ -28,7 +28,7 @@ public class Scene {
         {
             _uiManager._uiPartList[i] = Hidden("PartList" + i).AddComponent<UIPartList>();
             _uiManager._uiPartList[i]._beautyButtonManager = new BeautyButtonManager[91];
-            for (int j = 0; j < 91; j++)
+            for (int j = 0; j < _uiManager._uiPartList[i]._beautyButtonManager.Length; j++)
             {
                 _uiManager._uiPartList[i]._beautyButtonManager[j] = Hidden(i + "/" + j).AddComponent<BeautyButtonManager>();
             }
